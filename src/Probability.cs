@@ -22,9 +22,9 @@ namespace Core.Math
             // returns fewer; an empty range (y <= x) returns an empty list.
             for (int i = 0; i < amount && 0 < source.Count; i++)
             {
-                int id = Random.Range(0, source.Count);
-                targets.Add(source[id]);
-                source.Remove(source[id]);
+                int index = Random.Range(0, source.Count);
+                targets.Add(source[index]);
+                source.Remove(source[index]);
             }
             return targets;
         }
